@@ -85,10 +85,10 @@ public class MineBomb : MonoBehaviour {
         // reported.
         yield return new WaitForSeconds(2);
         
+        Time.timeScale = 1;
         EventRelay.eventRelay(EventRelay.GameState.LeveFailed, this);
         
 
-        // Time scale stays at 1.5 after this.
         gameObject.SetActive(false);
         
 
