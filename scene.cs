@@ -1,6 +1,6 @@
 #:include */*.cs
 #:property WarningLevel=0
-// Plays the engine's part for one scene: the bus hits the bomb.
+// Plays the engine's part: the bus hits the bomb.
 using UnityEngine;
 var bus = new GameObject("Bus", new Rigidbody(), new RCCCarControllerV2(), new BusController { flame = new GameObject("Flame") });
 var bomb = new GameObject("Bomb", new SphereCollider(), new MineBomb { halo = new GameObject("Halo"), Expolision = new GameObject("Explosion") });

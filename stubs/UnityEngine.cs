@@ -11,19 +11,19 @@ public class WaitForSeconds(float seconds) { public float seconds = seconds; }
 public static class Time { public static float timeScale = 1, unscaledTime; }
 public class GameObject {
   public Transform transform = new(); public bool activeSelf = true; public string name; MonoBehaviour[] components;
-  public GameObject(string name, params MonoBehaviour[] components) { this.name = name; this.components = components; foreach (var c in components) c.gameObject = this; }
+  public GameObject(string name, params MonoBehaviour[] components) { this.name = name; this.components = components; foreach (var component in components) component.gameObject = this; }
   public void SetActive(bool value) => MonoBehaviour.print(name + ((activeSelf = value) ? " on" : " off"));
   public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
-  public void SendMessage(string methodName, params object[] args) { foreach (var c in components) c.GetType().GetMethod(methodName, BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(c, args); }
+  public void SendMessage(string methodName, params object[] args) { foreach (var component in components) component.GetType().GetMethod(methodName, BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(component, args); }
 }
 public class MonoBehaviour {
-  public GameObject gameObject; public bool enabled { get; set => print($"{gameObject.name} {GetType().Name} " + ((field = value) ? "on" : "off")); } = true; static List<IEnumerator> routines = new();
+  public GameObject gameObject; public bool enabled { get; set => print($"{GetType().Name}.enabled = {field = value}"); } = true; static List<IEnumerator> routines = new();
   public static implicit operator bool(MonoBehaviour behaviour) => behaviour is not null;
   public static void print(object message) => Console.WriteLine($"{Time.unscaledTime:0.0}s {message}");
   public static void Instantiate(GameObject original, Vector3 position, Quaternion rotation) => print($"{original.name} at {position}");
   public void StartCoroutine(IEnumerator routine) { if (routine.MoveNext()) routines.Add(routine); }
   public static void Play(int frames) { while (frames-- > 0) { Time.unscaledTime += .1f;
-    routines.RemoveAll(r => (((WaitForSeconds)r.Current).seconds -= .1f * Time.timeScale) < .001f && !r.MoveNext()); } }
+    routines.RemoveAll(routine => (((WaitForSeconds)routine.Current).seconds -= .1f * Time.timeScale) < .001f && !routine.MoveNext()); } }
 }
 public class SphereCollider : MonoBehaviour { }
 public class RCCCarControllerV2 : MonoBehaviour { }
