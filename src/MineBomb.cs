@@ -61,7 +61,7 @@ public class MineBomb : MonoBehaviour {
             gameObject.GetComponent<SphereCollider>().enabled = false;
 
 
-            StartCoroutine(SoloMotion());
+            StartCoroutine(SlowMotion());
 
         }
 
@@ -70,7 +70,7 @@ public class MineBomb : MonoBehaviour {
 
 
 
-    IEnumerator SoloMotion()
+    IEnumerator SlowMotion()
     {
 
         Time.timeScale = 0.1f;
