@@ -27,9 +27,7 @@ public class MineBomb : MonoBehaviour {
         while (true)
         {
             yield return new WaitForSeconds(1);
-            bool state = !(halo.activeSelf);
-
-            halo.SetActive(state);
+            halo.SetActive(!halo.activeSelf);
 
         }
 
